@@ -28,9 +28,9 @@ public class GreetingPrompt : UnityEngine.MonoBehaviour
 		// indices 0 to 2 are picked.
 		this.SpawnPrefabs = ((UnityEngine.GameObject[])new UnityEngine.GameObject[3]);
 		this.stringToEdit = System.String.Empty;
-		// The GUI is laid out for a 640x400 reference screen and stretched to the real one.
-		this.originalWidth = 640F;
-		this.originalHeight = 400F;
+		// The GUI is laid out for a 1920x1200 reference screen and stretched to the real one.
+		this.originalWidth = 1920F;
+		this.originalHeight = 1200F;
 	}
 
 	public virtual void Start()
@@ -44,7 +44,7 @@ public class GreetingPrompt : UnityEngine.MonoBehaviour
 
 	public virtual void OnGUI()
 	{
-		// Example: a 1280x800 screen gives a scale of 2 on both axes, so one GUI unit becomes two
+		// Example: a 3840x2400 screen gives a scale of 2 on both axes, so one GUI unit becomes two
 		// pixels.
 		this.scale.x = (UnityEngine.Screen.width / this.originalWidth);
 		this.scale.y = (UnityEngine.Screen.height / this.originalHeight);
@@ -53,9 +53,9 @@ public class GreetingPrompt : UnityEngine.MonoBehaviour
 		UnityEngine.GUI.matrix = UnityEngine.Matrix4x4.TRS(UnityEngine.Vector3.zero, UnityEngine.Quaternion.identity, this.scale);
 		UnityEngine.GUI.skin = this.customSkin;
 		// Input is capped at 20 characters, and every greeting checked below is shorter than that.
-		this.stringToEdit = UnityEngine.GUI.TextField(new UnityEngine.Rect(UnityEngine.Screen.width / 2 - 80, UnityEngine.Screen.height / 2 + 340, 400, 80), this.stringToEdit, 20);
+		this.stringToEdit = UnityEngine.GUI.TextField(new UnityEngine.Rect(this.originalWidth / 2 - 80, this.originalHeight / 2 + 340, 400, 80), this.stringToEdit, 20);
 
-		if (UnityEngine.GUI.Button(new UnityEngine.Rect(UnityEngine.Screen.width / 2 + 330, UnityEngine.Screen.height / 2 + 340, 100, 80), "Perguntar"))
+		if (UnityEngine.GUI.Button(new UnityEngine.Rect(this.originalWidth / 2 + 330, this.originalHeight / 2 + 340, 100, 80), "Perguntar"))
 		{
 			UnityEngine.GUI.matrix = svMat;
 			// Matching is exact and case-sensitive, so only these spellings count, with no
