@@ -13,6 +13,8 @@ public class ScriptTests
 		GUI.pressed = null;
 		Application.loadedLevelName = null;
 		Application.hasQuit = false;
+		Screen.width = 640;
+		Screen.height = 400;
 		GameObject holder = new GameObject("prompt");
 		holder.transform.position = new Vector3(1, 2, 3);
 		holder.transform.rotation = new Quaternion { y = 1 };
@@ -36,6 +38,11 @@ public class ScriptTests
 	{
 		this.Ask("oi", "Perguntar");
 		Assert.Equal("greeting(Clone)", Assert.Single(UnityEngine.Object.spawned).name);
+		// The prompt stays on the screen at a normal screen size too.
+		Screen.width = 1366;
+		Screen.height = 768;
+		this.Ask("oi", "Perguntar");
+		Assert.Equal(2, UnityEngine.Object.spawned.Count);
 	}
 
 	[Fact]

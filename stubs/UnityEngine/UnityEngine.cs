@@ -1,6 +1,7 @@
 // A plain stand-in for the Unity engine, which is not on these machines: only the members that the
 // scripts in src/ and the host (example/, tests/) call. It draws nothing; the host says what the user
-// typed and pressed, and reads what was spawned, loaded or quit.
+// typed and pressed, which reaches only controls that lie on the screen, and reads what was spawned,
+// loaded or quit.
 namespace UnityEngine
 {
 	public class Object
@@ -81,18 +82,27 @@ namespace UnityEngine
 		public float x, y, z, w;
 	}
 
+	// Only the scale is kept, as the scripts move and turn no GUI.
 	public struct Matrix4x4
 	{
+		internal Vector3 scale;
+
 		public static Matrix4x4 TRS(Vector3 position, Quaternion rotation, Vector3 scale)
 		{
-			return new Matrix4x4();
+			return new Matrix4x4 { scale = scale };
 		}
 	}
 
 	public struct Rect
 	{
+		internal float x, y, width, height;
+
 		public Rect(float x, float y, float width, float height)
 		{
+			this.x = x;
+			this.y = y;
+			this.width = width;
+			this.height = height;
 		}
 	}
 
@@ -105,7 +115,7 @@ namespace UnityEngine
 
 	public static class GUI
 	{
-		public static Matrix4x4 matrix;
+		public static Matrix4x4 matrix = Matrix4x4.TRS(Vector3.zero, Quaternion.identity, new Vector3(1, 1, 1));
 
 		public static GUISkin skin;
 
@@ -114,13 +124,20 @@ namespace UnityEngine
 
 		public static string TextField(Rect position, string text, int maxLength)
 		{
-			text = GUI.typed ?? text;
+			text = GUI.OnScreen(position) ? GUI.typed ?? text : text;
 			return text.Length > maxLength ? text.Substring(0, maxLength) : text;
 		}
 
 		public static bool Button(Rect position, string text)
 		{
-			return GUI.pressed == text;
+			return GUI.OnScreen(position) && GUI.pressed == text;
+		}
+
+		// A control that is drawn off the screen can be neither typed into nor pressed.
+		private static bool OnScreen(Rect position)
+		{
+			Vector3 scale = GUI.matrix.scale;
+			return position.x >= 0 && position.y >= 0 && (position.x + position.width) * scale.x <= Screen.width && (position.y + position.height) * scale.y <= Screen.height;
 		}
 	}
 
