@@ -26,7 +26,7 @@ public class GreetingPrompt : UnityEngine.MonoBehaviour
 	{
 		// The length 3 matches Random.Range(0, 3) below, whose upper bound is exclusive, so
 		// indices 0 to 2 are picked.
-		this.SpawnPrefabs = ((UnityEngine.GameObject[])new UnityEngine.GameObject[3]);
+		this.SpawnPrefabs = new UnityEngine.GameObject[3];
 		this.stringToEdit = System.String.Empty;
 		// The GUI is laid out for a 1920x1200 reference screen and stretched to the real one.
 		this.originalWidth = 1920F;
@@ -71,7 +71,7 @@ public class GreetingPrompt : UnityEngine.MonoBehaviour
 			{
 				// The clone is spawned at this object's own position and rotation, with a zero
 				// offset.
-				UnityEngine.GameObject clone = ((UnityEngine.GameObject)((UnityEngine.GameObject)UnityEngine.Object.Instantiate(this.SpawnPrefabs[UnityEngine.Random.Range(0, 3)], (this.transform.position + new UnityEngine.Vector3(0, 0, 0)), this.transform.rotation)));
+				UnityEngine.Object.Instantiate(this.SpawnPrefabs[UnityEngine.Random.Range(0, 3)], (this.transform.position + new UnityEngine.Vector3(0, 0, 0)), this.transform.rotation);
 			}
 		}
 	}
