@@ -71,7 +71,7 @@ public class GreetingPrompt : UnityEngine.MonoBehaviour
 			{
 				// The clone is spawned at this object's own position and rotation, with a zero
 				// offset.
-				UnityEngine.Object.Instantiate(this.SpawnPrefabs[UnityEngine.Random.Range(0, 3)], (this.transform.position + new UnityEngine.Vector3(0, 0, 0)), this.transform.rotation);
+				UnityEngine.Object.Instantiate(this.SpawnPrefabs[UnityEngine.Random.Range(0, 3)], (this.transform.position + UnityEngine.Vector3.zero), this.transform.rotation);
 			}
 		}
 	}
